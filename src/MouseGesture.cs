@@ -19,10 +19,9 @@ namespace CyneNia
     {
         #region Member(s)
         private MouseGestureData _data = MouseGestureData.Instance;
-        private Form _form;
         private List<Control> _listControl = new List<Control>();
         private List<Point> _listPoint = new List<Point>();
-        private MouseGestureWindow _wndCapture = new MouseGestureWindow();
+        private MouseGestureWindow _wndCapture;
         private Control _ctrlStart;
         private bool _bCapturing;
         // Settings read when the gesture starts.
@@ -40,7 +39,7 @@ namespace CyneNia
         /// </summary>
         public MouseGesture(Form form, List<Type> allowedControls)
         {
-            _form = form;
+            _wndCapture = new MouseGestureWindow(form, _listPoint);
             Hook(form);
             HookChildren(form, allowedControls);
         }
@@ -64,7 +63,7 @@ namespace CyneNia
             _ctrlStart = (Control)sender;
             _listPoint.Clear();
             _listPoint.Add(_ctrlStart.PointToScreen(e.Location));
-            _wndCapture.Start(_form, _listPoint);
+            _wndCapture.Start();
         }
 
         private void OnMouseMove(object sender, MouseEventArgs e)

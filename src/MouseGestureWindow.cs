@@ -13,10 +13,11 @@ namespace CyneNia
     {
         #region Member(s)
         private MouseGestureData _data = MouseGestureData.Instance;
+        private Form _form;
         /// <summary>
         /// The gesture's points in screen coordinates; MouseGesture adds to it as the mouse moves.
         /// </summary>
-        private List<Point> _listPoint = new List<Point>();
+        private List<Point> _listPoint;
         private Rectangle _rcBounds;
         private string _strKey = string.Empty;
         // Settings read when the gesture starts.
@@ -29,9 +30,15 @@ namespace CyneNia
         #endregion
 
         #region Constructor(s) & Destructor
-        public MouseGestureWindow()
+        /// <summary>
+        /// A window for the gestures drawn on form, whose points MouseGesture adds to listPoint.
+        /// </summary>
+        public MouseGestureWindow(Form form, List<Point> listPoint)
         {
             InitializeComponent();
+
+            _form = form;
+            _listPoint = listPoint;
         }
         #endregion
 
@@ -112,12 +119,11 @@ namespace CyneNia
 
         #region Method(s)
         /// <summary>
-        /// Reads the settings for a new gesture whose points will be added to listPoint.
+        /// Reads the settings for a new gesture.
         /// </summary>
-        public void Start(Form form, List<Point> listPoint)
+        public void Start()
         {
             timerHide.Stop();
-            _listPoint = listPoint;
             _strKey = string.Empty;
             _eWindowAppearance = _data.WindowAppearance;
             _eGestureAppearance = _data.GestureAppearance;
@@ -136,7 +142,7 @@ namespace CyneNia
                 Hide();
                 return;
             }
-            Bounds = _eWindowAppearance == ECaptureWindowAppearance.Form ? form.Bounds : Screen.FromControl(form).Bounds;
+            Bounds = _eWindowAppearance == ECaptureWindowAppearance.Form ? _form.Bounds : Screen.FromControl(_form).Bounds;
             BackColor = _data.BackColor;
             Opacity = _data.Opacity;
         }
