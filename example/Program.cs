@@ -12,7 +12,8 @@ namespace CyneNia
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.Run(new MouseGestureManager());
+            using (MouseGestureManager dlg = new MouseGestureManager())
+                dlg.ShowDialog();
         }
     }
 }

@@ -49,7 +49,7 @@ namespace CyneNia
         private void OnMouseDown(object sender, MouseEventArgs e)
         {
             MouseButtons mbTrigger = _data.MouseButtonTrigger;
-            if (_bCapturing || mbTrigger == MouseButtons.None || e.Button != mbTrigger)
+            if (_bCapturing || mbTrigger == MouseButtons.None || (e.Button & mbTrigger) != mbTrigger)
                 return;
             if ((Control.ModifierKeys & _data.ModifierKeyMask) != _data.ModifierKeyMask)
                 return;
@@ -77,7 +77,7 @@ namespace CyneNia
 
         private void OnMouseUp(object sender, MouseEventArgs e)
         {
-            if (!_bCapturing || e.Button != _mbTrigger)
+            if (!_bCapturing || (e.Button & _mbTrigger) != _mbTrigger)
                 return;
             _bCapturing = false;
 

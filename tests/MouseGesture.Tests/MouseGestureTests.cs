@@ -45,7 +45,8 @@ namespace CyneNia.Tests
         {
             TestHelper.Draw(_tbgParam, MouseButtons.Right, L);
             _data.Commands.Add("14789", "Open");
-            TestHelper.Draw(_tbgParam, MouseButtons.Right, L);
+            // Under Mono a press and its release name every button that is down.
+            TestHelper.Draw(_tbgParam, MouseButtons.Right | MouseButtons.Left, L);
 
             Assert.Equal(2, _listEvent.Count);
             Assert.Equal("14789", _listEvent[0].Key);

@@ -19,7 +19,7 @@ namespace CyneNia.Tests
         }
 
         /// <summary>
-        /// Shows the manager modeless, as the example makes it, and lets it load.
+        /// Shows the manager modeless, so that a test can drive it, and lets it load.
         /// </summary>
         public static MouseGestureManager ShowManager()
         {
