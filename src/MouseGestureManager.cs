@@ -66,6 +66,7 @@ namespace CyneNia
                 _mg.Dispose();
 
                 _timerFlash.Tick -= OnTimerTick;
+                _timerFlash.Dispose();
 
                 _brNewNormal.Dispose();
                 _brNewSelect.Dispose();
@@ -161,6 +162,7 @@ namespace CyneNia
                 btnBackColor.BackColor = dlg.Color;
                 _data.BackColor = dlg.Color;
             }
+            dlg.Dispose();
         }
 
         private void nudOpacity_ValueChanged(object sender, EventArgs e)
@@ -182,6 +184,7 @@ namespace CyneNia
                 btnLineColor.BackColor = dlg.Color;
                 _data.LineColor = dlg.Color;
             }
+            dlg.Dispose();
         }
 
         private void nudLineWidth_ValueChanged(object sender, EventArgs e)
@@ -204,6 +207,7 @@ namespace CyneNia
                 btnBoundsColor.BackColor = dlg.Color;
                 _data.BoundsColor = dlg.Color;
             }
+            dlg.Dispose();
         }
 
         private void cbxShowGrid_CheckedChanged(object sender, EventArgs e)
@@ -220,6 +224,7 @@ namespace CyneNia
                 btnGridColor.BackColor = dlg.Color;
                 _data.GridColor = dlg.Color;
             }
+            dlg.Dispose();
         }
 
         private void cbxShowPath_CheckedChanged(object sender, EventArgs e)
@@ -236,6 +241,7 @@ namespace CyneNia
                 btnPathColor.BackColor = dlg.Color;
                 _data.PathColor = dlg.Color;
             }
+            dlg.Dispose();
         }
 
         private void nudHideDelay_ValueChanged(object sender, EventArgs e)
@@ -335,14 +341,15 @@ namespace CyneNia
                         brNormal = _brChangedNormal;
                         brSelect = _brChangedSelect;
                     }
-                    e.Bounds.Inflate(1, 1);
+                    Rectangle rcFill = e.Bounds;
+                    rcFill.Inflate(1, 1);
                     if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
                     {
-                        g.FillRectangle(brSelect, e.Bounds);
+                        g.FillRectangle(brSelect, rcFill);
                     }
                     else
                     {
-                        g.FillRectangle(brNormal, e.Bounds);
+                        g.FillRectangle(brNormal, rcFill);
                     }
                 }
                 else
@@ -375,6 +382,7 @@ namespace CyneNia
             {
                 FillCommandList(frm.NewCommand);
             }
+            frm.Dispose();
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
@@ -387,6 +395,7 @@ namespace CyneNia
                 _data.Commands.Remove(obj.Key);
                 _listKeyCmd.Remove(obj);
                 lbxKeys.Items.Remove(obj);
+                obj.Dispose();
                 // After removing the last row, the selection moves to the row before it; it
                 // becomes -1 when the list is empty.
                 if (index > lbxKeys.Items.Count - 1)
@@ -428,6 +437,8 @@ namespace CyneNia
                 // Clears both the stored pairs and the local mirror; the empty command list then
                 // empties the key list through CommandListIndexChanged.
                 _data.Commands.RemoveAll();
+                foreach (KeyCmdObj item in _listKeyCmd)
+                    item.Dispose();
                 _listKeyCmd.Clear();
                 cobCommands.Text = string.Empty;
                 FillCommandList(string.Empty);
@@ -447,6 +458,7 @@ namespace CyneNia
                 FillKeyCmdList();
                 FillCommandList(string.Empty);
             }
+            dlg.Dispose();
         }
 
         private void btnKeyCmdExport_Click(object sender, EventArgs e)
@@ -462,6 +474,7 @@ namespace CyneNia
                 _strFileName = dlg.FileName;
                 _data.Commands.WriteFile(_strFileName);
             }
+            dlg.Dispose();
         }
 
         private void OnMouseGestureEntered(object sender, MouseGestureEventArgs e)
@@ -537,6 +550,8 @@ namespace CyneNia
         /// </summary>
         private void FillKeyCmdList()
         {
+            foreach (KeyCmdObj item in _listKeyCmd)
+                item.Dispose();
             _listKeyCmd.Clear();
             foreach (KeyValuePair<string, string> pair in _data.Commands)
             {
@@ -675,12 +690,13 @@ namespace CyneNia
                             {
                                 if (item.Key == strKey)
                                 {
-                                    // The row's command and state change, then the list is rebuilt
-                                    // for the current selection, showing the item there only if
-                                    // its new command is the one selected.
+                                    // The row's command and state change, then the combo is rebuilt,
+                                    // since the new command may be unlisted and the old one may have
+                                    // no keys left, and the item is selected under its new command.
                                     item.Command = strCommand2;
                                     item.State = KeyCmdObj.EState.Changed;
-                                    CommandListIndexChanged(item);
+                                    FillCommandList(strCommand2);
+                                    lbxKeys.SelectedItem = item;
                                     break;
                                 }
                             }
