@@ -662,12 +662,12 @@ namespace CyneNia
             if (string.IsNullOrEmpty(strKey))
                 return;
 
-            string strCommand2 = cobCommands.Text.Trim();
+            string strTypedCommand = cobCommands.Text.Trim();
             // The Add toggle switches between recording gestures and only jumping to the
             // recognised key.
             if (cbxAddKey.Checked)
             {
-                if (string.IsNullOrEmpty(strCommand2))
+                if (string.IsNullOrEmpty(strTypedCommand))
                 {
                     MessageBox.Show(Properties.Resources.Manager_InvalidEmptyCommand,
                              Properties.Resources.Global_ErrorMessageCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -676,7 +676,7 @@ namespace CyneNia
                 {
                     // The key already has another command; asking first keeps the binding from
                     // being replaced silently.
-                    if (!string.IsNullOrEmpty(strCommand) && strCommand2 != strCommand)
+                    if (!string.IsNullOrEmpty(strCommand) && strTypedCommand != strCommand)
                     {
                         SystemSounds.Exclamation.Play();
                         DialogResult dr = MessageBox.Show(Properties.Resources.Manager_DifferentCommand_Overwrite,
@@ -685,7 +685,7 @@ namespace CyneNia
                         if (dr == DialogResult.Yes)
                         {
                             // Adding with an existing key replaces its command in _data.
-                            _data.Commands.Add(strKey, strCommand2);
+                            _data.Commands.Add(strKey, strTypedCommand);
                             foreach (KeyCmdObj item in _listKeyCmd)
                             {
                                 if (item.Key == strKey)
@@ -693,9 +693,9 @@ namespace CyneNia
                                     // The row's command and state change, then the combo is rebuilt,
                                     // since the new command may be unlisted and the old one may have
                                     // no keys left, and the item is selected under its new command.
-                                    item.Command = strCommand2;
+                                    item.Command = strTypedCommand;
                                     item.State = KeyCmdObj.EState.Changed;
-                                    FillCommandList(strCommand2);
+                                    FillCommandList(strTypedCommand);
                                     lbxKeys.SelectedItem = item;
                                     break;
                                 }
@@ -708,17 +708,17 @@ namespace CyneNia
                         // only shown, not stored again.
                         if (string.IsNullOrEmpty(strCommand))
                         {
-                            KeyCmdObj objNew = new KeyCmdObj(strKey, strCommand2, KeyCmdObj.EState.New);
-                            _data.Commands.Add(strKey, strCommand2);
+                            KeyCmdObj objNew = new KeyCmdObj(strKey, strTypedCommand, KeyCmdObj.EState.New);
+                            _data.Commands.Add(strKey, strTypedCommand);
                             _listKeyCmd.Add(objNew);
 
                             // A new command needs the combo rebuilt, which also rebuilds the key
                             // list with objNew. Otherwise objNew is appended, since the typed text
                             // has selected that command.
-                            int n = cobCommands.Items.IndexOf(strCommand2);
+                            int n = cobCommands.Items.IndexOf(strTypedCommand);
                             if (n == -1)
                             {
-                                FillCommandList(strCommand2);
+                                FillCommandList(strTypedCommand);
                             }
                             else
                             {
@@ -738,7 +738,7 @@ namespace CyneNia
             {
                 // Navigation only: nothing is stored, and the typed text is used only to decide
                 // whether to rebuild the command list.
-                ShowKeyCommand(strKey, strCommand2);
+                ShowKeyCommand(strKey, strTypedCommand);
             }
         }
         #endregion
