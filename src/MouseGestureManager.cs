@@ -35,7 +35,7 @@ namespace CyneNia
             Dispose(false);
         }
 
-        public MouseGestureManager() : base()
+        public MouseGestureManager()
         {
             InitializeComponent();
 
@@ -79,7 +79,7 @@ namespace CyneNia
         #endregion
 
         #region Event Handler(s)
-        private void Manager_Load(object sender, EventArgs e)  // Load
+        private void Manager_Load(object sender, EventArgs e)
         {
             // Read every stored value before any DataSource is bound, because binding raises
             // SelectedIndexChanged and those handlers write index 0 straight back into _data.
@@ -139,7 +139,7 @@ namespace CyneNia
             lbxKeys.ItemHeight = 36;
             // Holds the consecutive command count as text; the gesture handler parses it back to
             // increment it.
-            tbxCmdFound.Text = 0.ToString();
+            tbxCmdFound.Text = "0";
             FillKeyCmdList();
             FillCommandList(string.Empty);
             tbxEvent.BackColor = Color.FromKnownColor(KnownColor.Control);
@@ -420,19 +420,18 @@ namespace CyneNia
             if (lbxKeys.SelectedIndex > -1)
             {
                 // Scales the bitmap to the 128x128 panel.
-                int n = 128;
                 e.Graphics.DrawImage( ((KeyCmdObj) lbxKeys.Items[lbxKeys.SelectedIndex]).Bmp,
-                    new Rectangle(0, 0, n, n) );
+                    new Rectangle(0, 0, 128, 128) );
             }
         }
 
         private void btnDeleteAll_Click(object sender, EventArgs e)
         {
             SystemSounds.Question.Play();
-            if (System.Windows.Forms.DialogResult.Yes == System.Windows.Forms.MessageBox.Show(
+            if (DialogResult.Yes == MessageBox.Show(
                         Properties.Resources.Manager_DeleteAll,
-                        Properties.Resources.Global_MessageCaption, System.Windows.Forms.MessageBoxButtons.YesNo,
-                        System.Windows.Forms.MessageBoxIcon.Question) )
+                        Properties.Resources.Global_MessageCaption, MessageBoxButtons.YesNo,
+                        MessageBoxIcon.Question) )
             {
                 // Clears both the stored pairs and the local mirror; the empty command list then
                 // empties the key list through CommandListIndexChanged.
@@ -495,7 +494,6 @@ namespace CyneNia
                 pnlEvent.BackColor = Color.Blue;
                 tbxEvent.Text = Properties.Resources.Manager_EventCmd;
                 tbxEvent.ForeColor = Color.Blue;
-                n = 0;
                 if (int.TryParse(tbxCmdFound.Text, out n))
                     tbxCmdFound.Text = (n + 1).ToString();
             }
